@@ -1,0 +1,37 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using System.Data.SqlClient;
+
+public partial class City_Employee_LoginReq : System.Web.UI.Page
+{
+    DAL d = new DAL();
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+    }
+    protected void btnlogin_Click(object sender, EventArgs e)
+    {
+        string unm=txtunm.Text;
+        string pass=txtpass.Text;
+        string str= d.adminlogin(unm,pass);
+        lbllogin.Visible = true;
+        lbllogin.Text=HttpUtility.HtmlEncode(str);
+        string blank = "welcome  "+txtunm.Text;
+        // Login succeeds only when the returned string is exactly "welcome", two spaces and the
+        // typed name. Any other string stays on screen as the error text.
+        if (str == (blank))
+        {
+            Session["Admin"] = txtunm.Text;
+            // Session["page"] must already hold a page name under ~/Admin/. If it is missing,
+            // ToString throws before the redirect.
+            string ss = Session["page"].ToString();
+            string page = "~/Admin/"+ss;
+            Response.Redirect(page);
+        }
+    }
+}
