@@ -1,0 +1,5 @@
+<%@ Page Language="C#" MasterPageFile="~/Admin/MainAdmin.master" AutoEventWireup="true" CodeBehind="AdminHome.aspx.cs" Inherits="Admin_AdminHome" Title="Admin home" %>
+
+<asp:Content ID="Content1" ContentPlaceHolderID="ContentPlaceHolder1" runat="server">
+    <h1>Admin home</h1>
+</asp:Content>

@@ -1,0 +1,8 @@
+/// <summary>
+/// Admin_AdminHome class.
+/// </summary>
+/// <remarks>
+/// Auto-generated class.
+/// </remarks>
+public partial class Admin_AdminHome {
+}
