@@ -43,6 +43,22 @@ public class DAL
             + " where c.cmp_ono=@ono", "@ono", ono);
     }
 
+    /// <summary>
+    /// Every connection request: number, date, type, status and applicant user name.
+    /// </summary>
+    public DataTable conlist()
+    {
+        return select("select con_ono, con_date, con_type, con_status, con_regunm from connection order by con_ono");
+    }
+
+    /// <summary>
+    /// Every complaint: number, date, category, status and applicant user name.
+    /// </summary>
+    public DataTable cmplist()
+    {
+        return select("select cmp_ono, cmp_date, cmp_cat, cmp_status, cmp_regunm from complaint order by cmp_ono");
+    }
+
     // Runs a select with its parameters given as name, value, name, value...
     DataTable select(string sql, params string[] parameters)
     {

@@ -41,7 +41,7 @@ public class PageTests : IClassFixture<Site>
         {
             ["lblono"] = "41", ["lbldate"] = "2026-11-02", ["lbltype"] = "Domestic", ["lblpur"] = "Home & <shop>",
             ["txtadd"] = Site.Odd, ["lblpin"] = "411001", ["lblarea"] = "Kothrud", ["lblhome"] = "020-222",
-            ["lblmob"] = "91234", ["lblflores"] = "2", ["lblsqm"] = "120", ["lblstatus"] = "Pending",
+            ["lblmob"] = "91234", ["lblflores"] = "2", ["lblsqm"] = "120", ["lblstatus"] = "Pending & <new>",
             ["lblpoi"] = "Passport", ["lblpor"] = "Bill", ["lblappunm"] = "ravi",
             ["txtappadd"] = "12 \"Lake\" Road & <Lane>", ["lblappct"] = "Pune <West>",
             ["lblappeml"] = "ravi@example.org", ["lblapphome"] = "020-111", ["lblappmob"] = "98765",
@@ -58,7 +58,7 @@ public class PageTests : IClassFixture<Site>
         {
             ["lblono"] = "52", ["lbldate"] = "2026-11-05", ["lblcat"] = "Leak", ["lbldes"] = Site.Odd,
             ["txtadd"] = "Lane 4", ["lblpin"] = "411002", ["lblarea"] = "Baner", ["lblhome"] = "020-333",
-            ["lblmob"] = "95555", ["lblstatus"] = "Open", ["lblappunm"] = "ravi",
+            ["lblmob"] = "95555", ["lblstatus"] = "Open & <new>", ["lblappunm"] = "ravi",
             ["txtappadd"] = "12 \"Lake\" Road & <Lane>", ["lblappct"] = "Pune <West>",
             ["lblappeml"] = "ravi@example.org", ["lblapphm"] = "020-111", ["lblappmob"] = "98765",
         };
@@ -74,12 +74,29 @@ public class PageTests : IClassFixture<Site>
     }
 
     [Fact]
-    public void Back_buttons_lead_to_the_lists()
+    public void Connection_lists_the_requests_linked_to_Details_and_back()
+    {
+        ClickThrough("Connection requests", "41", "/City_Employee/Details.aspx", "Pending & <new>");
+    }
+
+    [Fact]
+    public void Complaint_lists_the_complaints_linked_to_Details2_and_back()
+    {
+        ClickThrough("Complaints", "52", "/City_Employee/Details2.aspx", "Open & <new>");
+    }
+
+    // AdminHome, its link to a list, a row's number to its details, and Back to the list again; the
+    // list itself sends a visitor without admin session to AdminHome.
+    void ClickThrough(string link, string ono, string details, string status)
     {
         var browser = Browser.LoggedIn(site);
-        var back = browser.Post(browser.Get("/City_Employee/Details.aspx?ono=41"), "btnback");
-        Assert.Equal("/Admin/Connection.aspx", back.Location);
-        back = browser.Post(browser.Get("/City_Employee/Details2.aspx?ono=52"), "btnback");
-        Assert.Equal("/Admin/Complaint.aspx", back.Location);
+        var list = browser.Follow(browser.Get("/Admin/AdminHome.aspx"), link);
+        Assert.Equal(HttpStatusCode.OK, list.Status);
+        Assert.Contains("<td>" + WebUtility.HtmlEncode(status) + "</td>", list.Html);
+        var page = browser.Follow(list, ono);
+        Assert.Equal(details, page.Url.AbsolutePath);
+        Assert.Equal(ono, Browser.Shown(page)["lblono"]);
+        Assert.Equal(list.Url.AbsolutePath, browser.Post(page, "btnback").Location);
+        Assert.Equal("/Admin/AdminHome.aspx", new Browser(site).Get(list.Url.AbsolutePath).Location);
     }
 }

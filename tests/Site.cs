@@ -73,9 +73,9 @@ insert into admin values ('boss', 's3cret');
 insert into city values (7, 'Pune <West>');
 insert into applicant values ('ravi', '12 ""Lake"" Road & <Lane>', 7, 'ravi@example.org', '020-111', '98765');
 insert into connection values (41, '2026-11-02', 'Domestic', 'Home & <shop>', '<b>""A"" & ''B''</b>', '411001',
-  'Kothrud', '020-222', '91234', '2', '120', 'Pending', 'Passport', 'Bill', 'ravi');
+  'Kothrud', '020-222', '91234', '2', '120', 'Pending & <new>', 'Passport', 'Bill', 'ravi');
 insert into complaint values (52, '2026-11-05', 'Leak', '<b>""A"" & ''B''</b>', 'Lane 4', '411002',
-  'Baner', '020-333', '95555', 'Open', 'ravi');
+  'Baner', '020-333', '95555', 'Open & <new>', 'ravi');
 ";
 
     static void Copy(string from, string to)
@@ -135,6 +135,14 @@ public class Browser
         {
             Content = new FormUrlEncodedContent(values.Select(v => new KeyValuePair<string, string>(v.Item1, v.Item2)))
         });
+    }
+
+    /// <summary>Clicks the page's link that shows the given text.</summary>
+    public Page Follow(Page page, string text)
+    {
+        string href = Regex.Match(page.Html, "<a [^>]*href=\"([^\"]*)\"[^>]*>" + Regex.Escape(text) + "</a>").Groups[1].Value;
+        Assert.NotEmpty(href);
+        return Send(new HttpRequestMessage(HttpMethod.Get, new Uri(page.Url, WebUtility.HtmlDecode(href))));
     }
 
     public static string Control(string id) => "ctl00$ContentPlaceHolder1$" + id;

@@ -1,0 +1,17 @@
+/// <summary>
+/// Admin_Complaint class.
+/// </summary>
+/// <remarks>
+/// Auto-generated class.
+/// </remarks>
+public partial class Admin_Complaint {
+    
+    /// <summary>
+    /// gvcmp control.
+    /// </summary>
+    /// <remarks>
+    /// Auto-generated field.
+    /// To modify move field declaration from designer file to code-behind file.
+    /// </remarks>
+    protected global::System.Web.UI.WebControls.GridView gvcmp;
+}
