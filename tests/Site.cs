@@ -68,8 +68,8 @@ public class Site : IDisposable
         }
     }
 
-    const string Rows = @"
-insert into admin values ('boss', 's3cret');
+    const string Rows = $@"
+insert into admin values ('{Admin}', '{Password}');
 insert into city values (7, 'Pune <West>');
 insert into applicant values ('ravi', '12 ""Lake"" Road & <Lane>', 7, 'ravi@example.org', '020-111', '98765');
 insert into connection values (41, '2026-11-02', 'Domestic', 'Home & <shop>', '<b>""A"" & ''B''</b>', '411001',
