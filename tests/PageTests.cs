@@ -9,11 +9,15 @@ public class PageTests : IClassFixture<Site>
     public PageTests(Site site) { this.site = site; }
 
     [Fact]
-    public void Login_from_AdminHome_leads_back_to_AdminHome()
+    public void Login_from_AdminHome_or_opened_directly_leads_to_AdminHome()
     {
         var home = Browser.LoggedIn(site).Get("/Admin/AdminHome.aspx");
         Assert.Equal(HttpStatusCode.OK, home.Status);
         Assert.Contains("Admin home", home.Html);
+        var direct = new Browser(site);
+        var done = direct.Post(direct.Get("/City_Employee/LoginReq.aspx"), "btnlogin",
+            (Browser.Control("txtunm"), Site.Admin), (Browser.Control("txtpass"), Site.Password));
+        Assert.Equal("/Admin/AdminHome.aspx", done.Location);
     }
 
     [Fact]

@@ -27,9 +27,9 @@ public partial class City_Employee_LoginReq : System.Web.UI.Page
         if (str == (blank))
         {
             Session["Admin"] = txtunm.Text;
-            // Session["page"] must already hold a page name under ~/Admin/. If it is missing,
-            // ToString throws before the redirect.
-            string ss = Session["page"].ToString();
+            // Session["page"] names the page under ~/Admin/ that sent the admin here; the login page
+            // opened directly leads to the admin home page.
+            string ss = (Session["page"] ?? "AdminHome.aspx").ToString();
             string page = "~/Admin/"+ss;
             Response.Redirect(page);
         }
