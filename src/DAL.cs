@@ -36,7 +36,7 @@ public class DAL
     /// <summary>
     /// The complaint numbered ono, with its applicant's contact data and city name.
     /// </summary>
-    public DataTable cmpdetais(string ono)
+    public DataTable cmpdetails(string ono)
     {
         return select("select c.*, a.app_add, a.app_email, a.app_home, a.app_mobile, ct.cityname from complaint c"
             + " left join applicant a on a.app_unm=c.cmp_regunm left join city ct on ct.cityid=a.app_city"

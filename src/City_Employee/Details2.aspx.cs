@@ -24,7 +24,7 @@ public partial class City_Employee_Details2 : System.Web.UI.Page
             // If "ono" is absent, ToString throws. If it matches no complaint, Rows[0] below
             // throws.
             string ono = Request.QueryString["ono"].ToString();
-            dt = d.cmpdetais(ono);
+            dt = d.cmpdetails(ono);
             // Labels render their text as raw HTML, so each stored value is HtmlEncoded first.
             lblcat.Text = HttpUtility.HtmlEncode(dt.Rows[0]["cmp_cat"].ToString());
             lbldes.Text = HttpUtility.HtmlEncode(dt.Rows[0]["cmp_des"].ToString());
