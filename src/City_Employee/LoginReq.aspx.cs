@@ -21,16 +21,16 @@ public partial class City_Employee_LoginReq : System.Web.UI.Page
         string str= d.adminlogin(unm,pass);
         lbllogin.Visible = true;
         lbllogin.Text=HttpUtility.HtmlEncode(str);
-        string blank = "welcome  "+txtunm.Text;
+        string welcome = "welcome  "+txtunm.Text;
         // Login succeeds only when the returned string is exactly "welcome", two spaces and the
         // typed name. Any other string stays on screen as the error text.
-        if (str == (blank))
+        if (str == welcome)
         {
             Session["Admin"] = txtunm.Text;
             // Session["page"] names the page under ~/Admin/ that sent the admin here; the login page
             // opened directly leads to the admin home page.
-            string ss = (Session["page"] ?? "AdminHome.aspx").ToString();
-            string page = "~/Admin/"+ss;
+            string returnpage = (Session["page"] ?? "AdminHome.aspx").ToString();
+            string page = "~/Admin/"+returnpage;
             Response.Redirect(page);
         }
     }
